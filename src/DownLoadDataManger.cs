@@ -2263,6 +2263,10 @@ public class DownLoadDataManger : MonoBehaviour
             {
                 RewardGoodPro rewardPro = CreateRewardPro(strSplit, ref index);
                 int rate = int.Parse(strSplit[index++].Trim());
+                if (rewardPro != null)
+                {
+                    pro.mRewardGoodProList.Add(rewardPro);
+                }
             }
             mRuleMuliToOneProDic[pro.tId] = pro;
         }
@@ -3064,8 +3068,8 @@ public class DownLoadDataManger : MonoBehaviour
                 tTurnCost.tTurnCostId = int.Parse(strSplit[index++].Trim());
                 tTurnCost.tTurnCostNum = int.Parse(strSplit[index++].Trim());
                 // Keeps only table types strictly between TABLE_TYPE_NULL and
-                // TABLE_TYPE_TABLE_ATTR, so NULL slots and attribute costs are dropped.
-                if (tTurnCost.tTurnTableType > TableType.TABLE_TYPE_NULL && tTurnCost.tTurnTableType < TableType.TABLE_TYPE_TABLE_ATTR)
+                // TABLE_TYPE_ATTR, so NULL slots and attribute costs are dropped.
+                if (tTurnCost.tTurnTableType > TableType.TABLE_TYPE_NULL && tTurnCost.tTurnTableType < TableType.TABLE_TYPE_ATTR)
                 {
                     pro.mHeroTurnCostList.Add(tTurnCost);
                 }
@@ -3308,9 +3312,9 @@ public class DownLoadDataManger : MonoBehaviour
             }
             pro.mGuideSendTypeEnum = (GuideSendTypeEnum)int.Parse(strSplit[index++].Trim());
             pro.tType = (GuideTypeEnum)int.Parse(strSplit[index++].Trim());
-            // Both bounds are exclusive, so rows with the NULL type or the MAX_NUM type are
+            // Both bounds are exclusive, so rows with the BASE type or the MAX type are
             // rejected.
-            if (pro.tType < GuideTypeEnum.GUIDE_TYPE_MAX_NUM && pro.tType > GuideTypeEnum.GUIDE_TYPE_NULL)
+            if (pro.tType < GuideTypeEnum.GUIDE_TYPE_MAX && pro.tType > GuideTypeEnum.GUIDE_TYPE_BASE)
             {
                 if (pro.tType == GuideTypeEnum.GUIDE_TYPE_FORCE && pro.tId > mMaxGuideProId)
                 {

@@ -156,11 +156,13 @@ public class LoginManager : MonoBehaviour
 	void OnEnable()
 	{
 		PacketManager.OnReceiveEvent += OnReceive;
+		PacketManager.OnErrEvent += OnErr;
 	}
 	
 	void OnDisable()
 	{
 		PacketManager.OnReceiveEvent -= OnReceive;
+		PacketManager.OnErrEvent -= OnErr;
 	}
 
 	void OnReceive(Opcodes opCode)

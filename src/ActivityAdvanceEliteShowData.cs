@@ -1,0 +1,4 @@
+public class ActivityAdvanceEliteShowData
+{
+    public ActivityAdvanceElitePro mActivityAdvanceElitePro;
+}

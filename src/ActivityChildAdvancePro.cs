@@ -1,0 +1,4 @@
+public class ActivityChildAdvancePro : ActivityPro
+{
+    public ActivityAdvancePro mAdvancePro;
+}

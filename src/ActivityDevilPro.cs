@@ -1,0 +1,8 @@
+public class ActivityDevilPro
+{
+    public int tId;
+    public int tLv;
+    public ElitePro mElitePro;
+    public string tRewardStr;
+    public HeroPro mHeroPro;
+}

@@ -1,0 +1,6 @@
+public class ActivityTreasureEventPro
+{
+    public int tId;
+    public TreasureEventEnum tType;
+    public string tDescForUser;
+}

@@ -1,0 +1,5 @@
+public class ActivityTreasurePro
+{
+    public int tId;
+    public string tRuleStr;
+}

@@ -1,0 +1,6 @@
+public class AnnouncementPro : IdLinePro
+{
+    public AnnouncementPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+public class BanneretPro
+{
+    public int tId;
+    public int tMinScore;
+    public int tMaxScore;
+    public string tName;
+    public List<OfficerPro> mOfficerProList = new List<OfficerPro>();
+    public int tUnlockStartNum;
+}

@@ -1,0 +1,5 @@
+public class BuildCdPricePro
+{
+    public int tNum;
+    public int tCostGold;
+}

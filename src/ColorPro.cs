@@ -1,0 +1,6 @@
+public class ColorPro
+{
+    public ColorEnum tId;
+    public string tName;
+    public string tRGB;
+}

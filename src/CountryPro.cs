@@ -1,0 +1,6 @@
+public class CountryPro
+{
+    public CountryTypeEnum tId;
+    public string tName;
+    public string tChatColor;
+}

@@ -1,0 +1,6 @@
+public class CustomGatePro : IdLinePro
+{
+    public CustomGatePro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,5 @@
+public class ErrCodePro
+{
+    public Errcode mErrcodeId;
+    public string mErrCodeStr;
+}

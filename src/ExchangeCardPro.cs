@@ -1,0 +1,5 @@
+public class ExchangeCardPro
+{
+    public int tId;
+    public string tDescForUser;
+}

@@ -1,0 +1,6 @@
+public class ExplanationPro : IdLinePro
+{
+    public ExplanationPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class FightDialoguePro : IdLinePro
+{
+    public FightDialoguePro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class FightingScorePro : IdLinePro
+{
+    public FightingScorePro(string line) : base(line)
+    {
+    }
+}

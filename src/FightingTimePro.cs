@@ -1,0 +1,6 @@
+public class FightingTimePro : IdLinePro
+{
+    public FightingTimePro(string line) : base(line)
+    {
+    }
+}

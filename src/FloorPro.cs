@@ -1,0 +1,6 @@
+public class FloorPro : IdLinePro
+{
+    public FloorPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class GateChapterStarRewardPro
+{
+    public int tNeedStar;
+    public int tRuleId;
+    public RuleRewardPro mRuleRewardPro;
+}

@@ -1,0 +1,5 @@
+public class GemColorTypePro
+{
+    public GemColorType tColorType;
+    public int tSendPrice;
+}

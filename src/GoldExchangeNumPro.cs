@@ -1,0 +1,6 @@
+public class GoldExchangeNumPro : IdLinePro
+{
+    public GoldExchangeNumPro(string line) : base(line)
+    {
+    }
+}

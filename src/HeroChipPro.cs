@@ -1,0 +1,6 @@
+public class HeroChipPro
+{
+    public HeroColorTypeEnum mHeroColorTypeEnum;
+    public int mNeedChipNum;
+    public HeroPro mHeroPro;
+}

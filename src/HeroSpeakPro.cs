@@ -1,0 +1,6 @@
+public class HeroSpeakPro : IdLinePro
+{
+    public HeroSpeakPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class HeroTurnCost
+{
+    public TableType tTurnTableType;
+    public int tTurnCostId;
+    public int tTurnCostNum;
+}

@@ -1,0 +1,6 @@
+public class IntPro
+{
+    public IntProEnum tId;
+    public int tValue;
+    public string tDesc;
+}

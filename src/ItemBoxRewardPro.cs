@@ -1,0 +1,5 @@
+public class ItemBoxRewardPro
+{
+    public RewardGoodPro mRewardGoodPro;
+    public ColorPro mColorPro;
+}

@@ -1,0 +1,4 @@
+public enum ItemTypeEnum
+{
+    ITEM_TYPE_CHIP = 1,
+}

@@ -1,0 +1,6 @@
+public class LoadingShowHeroPro : IdLinePro
+{
+    public LoadingShowHeroPro(string line) : base(line)
+    {
+    }
+}

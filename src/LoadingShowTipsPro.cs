@@ -1,0 +1,6 @@
+public class LoadingShowTipsPro : IdLinePro
+{
+    public LoadingShowTipsPro(string line) : base(line)
+    {
+    }
+}

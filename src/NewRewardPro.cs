@@ -1,0 +1,6 @@
+public class NewRewardPro : IdLinePro
+{
+    public NewRewardPro(string line) : base(line)
+    {
+    }
+}

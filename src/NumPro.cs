@@ -1,0 +1,5 @@
+public class NumPro
+{
+    public int tId;
+    public string tName;
+}

@@ -1,0 +1,5 @@
+public class OfficerPro
+{
+    public int tId;
+    public string tName;
+}

@@ -1,0 +1,6 @@
+public class OnlineRewardPro : IdLinePro
+{
+    public OnlineRewardPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,5 @@
+public class PayFirstRewardGoodPro
+{
+    public string tWorthStr;
+    public RewardGoodPro mRewardGoodPro;
+}

@@ -1,0 +1,6 @@
+public class PropsLootPro : IdLinePro
+{
+    public PropsLootPro(string line) : base(line)
+    {
+    }
+}

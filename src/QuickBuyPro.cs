@@ -1,0 +1,6 @@
+public class QuickBuyPro : IdLinePro
+{
+    public QuickBuyPro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class RaidersPro : IdLinePro
+{
+    public RaidersPro(string line) : base(line)
+    {
+    }
+}

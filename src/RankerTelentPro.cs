@@ -1,0 +1,7 @@
+public class RankerTelentPro
+{
+    public RankerSkillTypeEnum tTelentType;
+    public int tLv;
+    public int tCostPoint;
+    public int tIncValue;
+}

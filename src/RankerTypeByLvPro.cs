@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+public class RankerTypeByLvPro
+{
+    public RankerTypeEnum tRankerType;
+    public Dictionary<int, RankerTypePro> mRankerTypeProList = new Dictionary<int, RankerTypePro>();
+}

@@ -1,0 +1,6 @@
+public class RewardGoodPro
+{
+    public ICard mCard;
+    public int mRewardNum;
+    public int tStarLv;
+}

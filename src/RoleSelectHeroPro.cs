@@ -1,0 +1,6 @@
+public class RoleSelectHeroPro
+{
+    public int tId;
+    public CountryPro mCountryPro;
+    public HeroPro mHeroPro;
+}

@@ -1,0 +1,7 @@
+public class RoleSelectPro
+{
+    public int tId;
+    public SexType tSex;
+    public string tName;
+    public string tImgName;
+}

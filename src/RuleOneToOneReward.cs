@@ -1,0 +1,5 @@
+public class RuleOneToOneReward
+{
+    public RewardGoodPro mRewardGoodPro;
+    public int tRate;
+}

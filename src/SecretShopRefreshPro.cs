@@ -1,0 +1,5 @@
+public class SecretShopRefreshPro
+{
+    public int tId;
+    public string tRefreshTimeStr;
+}

@@ -1,0 +1,5 @@
+public class SignInPro
+{
+    public int tId;
+    public RewardGoodPro mRewardGoodPro;
+}

@@ -1,0 +1,6 @@
+public class SkillEffectPro : IdLinePro
+{
+    public SkillEffectPro(string line) : base(line)
+    {
+    }
+}

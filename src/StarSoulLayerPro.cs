@@ -1,0 +1,6 @@
+public class StarSoulLayerPro : IdLinePro
+{
+    public StarSoulLayerPro(string line) : base(line)
+    {
+    }
+}

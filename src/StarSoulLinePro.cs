@@ -1,0 +1,6 @@
+public class StarSoulLinePro : IdLinePro
+{
+    public StarSoulLinePro(string line) : base(line)
+    {
+    }
+}

@@ -1,0 +1,6 @@
+public class StarSoulPro : IdLinePro
+{
+    public StarSoulPro(string line) : base(line)
+    {
+    }
+}

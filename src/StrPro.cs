@@ -1,0 +1,5 @@
+public class StrPro
+{
+    public StrProEnum tId;
+    public string tValue;
+}

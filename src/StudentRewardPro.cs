@@ -1,0 +1,5 @@
+public class StudentRewardPro
+{
+    public int tLv;
+    public RewardGoodPro mRewardGoodPro;
+}

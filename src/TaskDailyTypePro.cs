@@ -1,0 +1,5 @@
+public class TaskDailyTypePro
+{
+    public TaskDailyTypeEnum tId;
+    public string tIconImg;
+}

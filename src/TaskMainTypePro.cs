@@ -1,0 +1,6 @@
+public class TaskMainTypePro
+{
+    public TaskMainTypeEnum tId;
+    public int tSort;
+    public string tIconImg;
+}

@@ -1,0 +1,6 @@
+public class VipShopPro
+{
+    public int tVipLv;
+    public int tShopProId;
+    public int tCanBuyNum;
+}

@@ -39,15 +39,16 @@ public static class Program
             server.Start();
 
             login = Scenes.BuildLogin();
-            RunFrames(() => login.accountLabel.text != null, 3);
+            RecommendServerManager servers = UserDataManager.Instance.recommendServerManager;
+            RunFrames(() => args.Length < 2 || servers.tTableUrl != string.Empty || GlobalModule.Instance.tipsLabel.text != null, 3);
             Print("Start");
 
             UIEventListener.Get(login.serverListBtn).onClick(login.serverListBtn);
-            RunFrames(() => login.serverListPop.activeSelf, 3);
+            RunFrames(() => login.serverListPop.activeSelf || GlobalModule.Instance.tipsLabel.text != null, 3);
             Print("Server list clicked");
 
             UIEventListener.Get(login.enterGameBtn).onClick(login.enterGameBtn);
-            RunFrames(() => server.Received.Any(line => line.Contains("ENTER_GAME")), 20);
+            RunFrames(() => !login.processBar.gameObject.activeSelf || server.Received.Any(line => line.Contains("ENTER_GAME")), 20);
             Print("Enter game clicked");
 
             Console.WriteLine("The game server received:");

@@ -1,14 +1,12 @@
-public class FightingValuePowerPro
+public class FightingValuePowerPro : IdLinePro
 {
-    public FightingValuePowerEnum tFightingValuePowerEnum;
-
-    public FightingValuePowerPro(string line)
+    // The key column.
+    public FightingValuePowerEnum tFightingValuePowerEnum
     {
-        string[] strSplit = line.Split('\t');
-        if (strSplit.Length < 2)
-        {
-            return;
-        }
-        tFightingValuePowerEnum = (FightingValuePowerEnum)int.Parse(strSplit[0].Trim());
+        get { return (FightingValuePowerEnum)tId; }
+    }
+
+    public FightingValuePowerPro(string line) : base(line)
+    {
     }
 }

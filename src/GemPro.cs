@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 
-public class GemPro : ICard
+public class GemPro : CardPro
 {
-    public int tId;
-    public string tName;
-    public string tDesc;
-    public string tImg;
     public GemTypeEnum tGemTypeId;
     public GemColorType tGemColorType;
     public int tLevel;
@@ -30,44 +26,8 @@ public class GemPro : ICard
         }
     }
 
-    public TableType GetTableType()
+    public override TableType GetTableType()
     {
         return TableType.TABLE_TYPE_GEM;
-    }
-
-    public int GetId()
-    {
-        return tId;
-    }
-
-    public string GetName()
-    {
-        return tName;
-    }
-
-    public string GetImg()
-    {
-        return tImg;
-    }
-
-    public string GetDesc()
-    {
-        return tDesc;
-    }
-
-    public int GetNum()
-    {
-        return 0;
-    }
-
-    // A gem's grade is a GemColorType, which has no common colour of its own.
-    public string GetColorRGB()
-    {
-        return string.Empty;
-    }
-
-    public CommonColorTypePro GetCommonColor()
-    {
-        return null;
     }
 }

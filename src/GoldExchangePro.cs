@@ -1,14 +1,12 @@
-public class GoldExchangePro
+public class GoldExchangePro : IdLinePro
 {
-    public int tUserAttrId;
-
-    public GoldExchangePro(string line)
+    // The key column.
+    public int tUserAttrId
     {
-        string[] strSplit = line.Split('\t');
-        if (strSplit.Length < 2)
-        {
-            return;
-        }
-        tUserAttrId = int.Parse(strSplit[0].Trim());
+        get { return tId; }
+    }
+
+    public GoldExchangePro(string line) : base(line)
+    {
     }
 }

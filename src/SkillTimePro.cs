@@ -1,14 +1,12 @@
-public class SkillTimePro
+public class SkillTimePro : IdLinePro
 {
-    public int tSkillId;
-
-    public SkillTimePro(string line)
+    // The key column.
+    public int tSkillId
     {
-        string[] strSplit = line.Split('\t');
-        if (strSplit.Length < 2)
-        {
-            return;
-        }
-        tSkillId = int.Parse(strSplit[0].Trim());
+        get { return tId; }
+    }
+
+    public SkillTimePro(string line) : base(line)
+    {
     }
 }

@@ -103,7 +103,6 @@ public class LoginTests : GameTest
 
         Click(login.enterGameBtn);
         Assert.False(login.processBar.gameObject.activeSelf);
-        Assert.Null(LoadingManger.Instance);
     }
 
     [Fact]

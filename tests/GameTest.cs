@@ -41,6 +41,7 @@ public abstract class GameTest : IDisposable
     {
         Engine.Reset();
         server.Dispose();
+        Directory.Delete(dataPath, true);
     }
 
     protected string Publish(string folder)

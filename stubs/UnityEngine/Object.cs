@@ -32,34 +32,20 @@ namespace UnityEngine
             return copy;
         }
 
-        // Removes a GameObject (or a component) from the scene; it gets no more frames or coroutine steps.
+        // Removes a GameObject from the scene; it gets no more frames or coroutine steps.
         public static void Destroy(Object obj)
         {
-            GameObject go = obj as GameObject;
-            if (go != null)
+            GameObject go = (GameObject)obj;
+            if (go.destroyed)
             {
-                if (go.destroyed)
-                {
-                    return;
-                }
-                if (go.activeInHierarchy)
-                {
-                    Engine.SetEnabledTree(go, false);
-                }
-                go.transform.Detach();
-                MarkDestroyed(go);
                 return;
             }
-            Component component = obj as Component;
-            if (component != null && !(component is Transform) && !component.destroyed)
+            if (go.activeInHierarchy)
             {
-                if (component.gameObject.activeInHierarchy)
-                {
-                    Engine.Call(component, "OnDisable");
-                }
-                component.gameObject.components.Remove(component);
-                component.destroyed = true;
+                Engine.SetEnabledTree(go, false);
             }
+            go.transform.Detach();
+            MarkDestroyed(go);
         }
 
         private static GameObject CloneTree(GameObject source, List<Component> created)

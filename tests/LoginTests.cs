@@ -142,12 +142,14 @@ public class LoginTests : GameTest
             session.Start();
             LoginManager login = Scenes.BuildLogin();
             RunFrames(3);
+            // No UC login yet: the sid is unknown to the session server.
             Tables.SessionCheck();
             RunFrames(20);
-            Assert.False(ServerGot("LOGIN_PLAT_BY_TYPE"));
 
             UCGameSdk.Sdk.SetUser("uc-9");
             RunUntil(() => login.accountLabel.text == "uc-9");
+            RunFrames(20);
+            Assert.Single(server.Received, line => line.Contains("LOGIN_PLAT_BY_TYPE"));
         }
     }
 }

@@ -58,6 +58,8 @@ public static class PacketManager
         serverManager.tServerLogTableVersionId = (int)data["serverLogTableVersion"];
         serverManager.tServerVersionId = (int)data["serverVersion"];
         serverManager.tStopDesc = (string)data["stopDesc"];
+        // The table server's error texts, ahead of the other tables.
+        UserDataManager.Instance.downLoadDataManager.LoadErrCodeData();
         LoginManager.Instance.LoginCallBack();
     }
 

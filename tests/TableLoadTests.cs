@@ -81,11 +81,12 @@ public class TableLoadTests : GameTest
     }
 
     [Fact]
-    public void LoadErrCodeDataReadsTheServersErrorTexts()
+    public void ALoginLoadsTheTableServersErrorTexts()
     {
-        LogIn();
+        Scenes.BuildLogin();
         Assert.False(Tables.mErrCodeProList.ContainsKey(Errcode.ERR_TOO_MANY_USER));
-        Tables.LoadErrCodeData();
+        RunFrames(3);
+        SendPacket.Instance.LOGIN("hero", "secret");
         RunUntil(() => Tables.mErrCodeProList.ContainsKey(Errcode.ERR_TOO_MANY_USER));
         Assert.NotEmpty(Tables.mErrCodeProList[Errcode.ERR_USER_PWD_ERR].mErrCodeStr);
     }

@@ -278,6 +278,11 @@ public class DownLoadDataManger : MonoBehaviour
         using (WWW www = new WWW(path + "ErrCodePro.txt"))
         {
             yield return www;
+            if (!string.IsNullOrEmpty(www.error))
+            {
+                Debuger.LogError("StartLoadErrCodeData err = " + www.error);
+                yield break;
+            }
             LoadErrCodePro(www.text);
         }
     }
@@ -292,7 +297,7 @@ public class DownLoadDataManger : MonoBehaviour
         // sessionUrl is a format string whose {0} receives the SDK session id.
         string msg = string.Format(GlobalModule.Instance.mPlatDataManager.sessionUrl, UCGameSdk.GetSid());
         Debuger.Log("SessionCheck msg = " + msg);
-        WWW assert = new WWW(msg);
+        using WWW assert = new WWW(msg);
         yield return assert;
         if (!string.IsNullOrEmpty(assert.error))
         {

@@ -230,11 +230,6 @@ public class LoginManager : MonoBehaviour
 		}
 	}
 
-		if(string.IsNullOrEmpty(Singleton<UserDataManager>.Instance.recommendServerManager.tTableUrl))
-		{
-			return;
-		}
-
 		string path = Singleton<UserDataManager>.Instance.recommendServerManager.tTableUrl;
 		if(string.IsNullOrEmpty(path))
 		{

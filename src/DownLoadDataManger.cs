@@ -325,15 +325,15 @@ public class DownLoadDataManger : MonoBehaviour
     /// </summary>
     IEnumerator LoadData()
     {
-        // In test mode the table is always downloaded and never written to the cache, because line
-        // 376 also checks isTest.
+        // In test mode the table is always downloaded and never written to the cache, because the
+        // cache write also checks isTest.
         isTest = ServerConfig.Instance.mIsTest;
         bool NeedReDownload = true;
 
         localPath = Application.persistentDataPath + "/";
         versionCode = UserDataManager.Instance.recommendServerManager.tTableVersionId;
         int localVersionCode = PlayerPrefs.GetInt("VersionCode", 0);
-        // This is only a starting value for the first bar update. It is replaced at line 353 by
+        // This is only a starting value for the first bar update. It is replaced below by
         // the number of names in Table/tableName.
         int totalCount = 81;
         int count = 0;
@@ -382,7 +382,7 @@ public class DownLoadDataManger : MonoBehaviour
         Debuger.Log("NeedReDownload" + NeedReDownload);
         // Table/tableName lists one Load suffix per line. Line i names the loader for section i of
         // the combined book, so its order must match the order of the sections and must put
-        // dependencies first (see line 405).
+        // dependencies first (see the InvokeMember call below).
         TextAsset txt = Resources.Load("Table/tableName") as TextAsset;
         string Alltxt = txt.text;
         string[] textName = Alltxt.Split('\n');
@@ -428,7 +428,7 @@ public class DownLoadDataManger : MonoBehaviour
             if (File.Exists(localPath + tabelName + ".txt"))
             {
                 // If the cache file is missing, text stays empty. Splitting it gives one empty
-                // section, so most loaders are skipped and the count check at line 410 starts a
+                // section, so most loaders are skipped and the count check after the loop starts a
                 // reload.
                 text = Encry.Decrypt(File.ReadAllText(localPath + tabelName + ".txt"));
             }
@@ -2726,7 +2726,7 @@ public class DownLoadDataManger : MonoBehaviour
 
     /// <summary>
     /// Needs heroProList and mHeroNameProList for chip items, which use the same id as a key into
-    /// both. For non-chip items the hero column is still read past at line 2568 so index stays
+    /// both. For non-chip items the hero column is still read past with index++ so index stays
     /// aligned.
     /// </summary>
     private void LoadItemPro(string text)

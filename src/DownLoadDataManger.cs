@@ -1103,7 +1103,7 @@ public class DownLoadDataManger : MonoBehaviour
             pro.tDailyGoldAtkNum = int.Parse(strSplit[index++]);
             pro.tOpenCondition = int.Parse(strSplit[index++]);
             pro.tRuleType = (RuleTypeEnum)int.Parse(strSplit[index++].Trim());
-            int roleId = int.Parse(strSplit[index++].Trim());
+            int ruleId = int.Parse(strSplit[index++].Trim());
             pro.tType = (EliteTypeEnum)int.Parse(strSplit[index++].Trim());
             pro.tCostMuscle = int.Parse(strSplit[index++].Trim());
             pro.tBGUp = strSplit[index++].Trim();
@@ -1112,48 +1112,48 @@ public class DownLoadDataManger : MonoBehaviour
             {
                 case RuleTypeEnum.RULE_ONE_TO_ONE:
                     {
-                        if (mRuleOneToOneProList.ContainsKey(roleId))
+                        if (mRuleOneToOneProList.ContainsKey(ruleId))
                         {
-                            RuleOneToOnePro roleOneToOnePro = mRuleOneToOneProList[roleId];
-                            foreach (RuleOneToOneReward rward in roleOneToOnePro.mRuleOneToOneRewardList)
+                            RuleOneToOnePro ruleOneToOnePro = mRuleOneToOneProList[ruleId];
+                            foreach (RuleOneToOneReward reward in ruleOneToOnePro.mRuleOneToOneRewardList)
                             {
-                                pro.mRewardGoodList.Add(rward.mRewardGoodPro);
+                                pro.mRewardGoodList.Add(reward.mRewardGoodPro);
                             }
                         }
                         else
                         {
-                            Debuger.LogError("LoadElitePro rule not found, roleId = " + roleId
+                            Debuger.LogError("LoadElitePro rule not found, ruleId = " + ruleId
                                 + " RuleTypeEnum = " + pro.tRuleType + " eliteProId = " + pro.tId);
                         }
                     }
                     break;
                 case RuleTypeEnum.RULE_REWARD:
                     {
-                        if (mRuleRewardProList.ContainsKey(roleId))
+                        if (mRuleRewardProList.ContainsKey(ruleId))
                         {
-                            foreach (RewardGoodPro reward in mRuleRewardProList[roleId].mRewardGoodProList)
+                            foreach (RewardGoodPro reward in mRuleRewardProList[ruleId].mRewardGoodProList)
                             {
                                 pro.mRewardGoodList.Add(reward);
                             }
                         }
                         else
                         {
-                            Debuger.LogError("LoadElitePro rule not found, roleId = " + roleId
+                            Debuger.LogError("LoadElitePro rule not found, ruleId = " + ruleId
                                 + "  ruleType = " + pro.tRuleType + "  id = " + pro.tId);
                         }
                     }
                     break;
                 case RuleTypeEnum.RULE_MULI_TO_ONE:
                     {
-                        if (mRuleMuliToOneProDic.ContainsKey(roleId))
+                        if (mRuleMuliToOneProDic.ContainsKey(ruleId))
                         {
                             // Assigns the rule's own list, not a copy, so this elite and the rule
                             // share one list instance.
-                            pro.mRewardGoodList = mRuleMuliToOneProDic[roleId].mRewardGoodProList;
+                            pro.mRewardGoodList = mRuleMuliToOneProDic[ruleId].mRewardGoodProList;
                         }
                         else
                         {
-                            Debuger.LogError("LoadElitePro rule not found, roleId = " + roleId
+                            Debuger.LogError("LoadElitePro rule not found, ruleId = " + ruleId
                                 + "  ruleType = " + pro.tRuleType + "  id = " + pro.tId);
                         }
                     }
@@ -4068,10 +4068,10 @@ public class DownLoadDataManger : MonoBehaviour
                     + " gateProId = " + pro.tId);
                 continue;
             }
-            RuleOneToOnePro roleOne = mRuleOneToOneProList[pro.tRuleId];
-            foreach (RuleOneToOneReward rward in roleOne.mRuleOneToOneRewardList)
+            RuleOneToOnePro ruleOne = mRuleOneToOneProList[pro.tRuleId];
+            foreach (RuleOneToOneReward reward in ruleOne.mRuleOneToOneRewardList)
             {
-                pro.mRewardGoodList.Add(rward.mRewardGoodPro);
+                pro.mRewardGoodList.Add(reward.mRewardGoodPro);
             }
 
             if (pro.tFirstRewardProId != 0)
@@ -4165,10 +4165,10 @@ public class DownLoadDataManger : MonoBehaviour
                     {
                         if (mRuleOneToOneProList.ContainsKey(pro.tRuleId))
                         {
-                            RuleOneToOnePro roleOne = mRuleOneToOneProList[pro.tRuleId];
-                            foreach (RuleOneToOneReward rward in roleOne.mRuleOneToOneRewardList)
+                            RuleOneToOnePro ruleOne = mRuleOneToOneProList[pro.tRuleId];
+                            foreach (RuleOneToOneReward reward in ruleOne.mRuleOneToOneRewardList)
                             {
-                                pro.mRewardGoodProList.Add(rward.mRewardGoodPro);
+                                pro.mRewardGoodProList.Add(reward.mRewardGoodPro);
                             }
                         }
                         else

@@ -207,7 +207,7 @@ public class DownLoadDataManger : MonoBehaviour
 
     int versionCode;
 
-    WWW assert;
+    WWW www;
     //数据是否加载完成
     public bool isFinishDownload = false;
     //战斗剧情对话
@@ -297,14 +297,14 @@ public class DownLoadDataManger : MonoBehaviour
         // sessionUrl is a format string whose {0} receives the SDK session id.
         string msg = string.Format(GlobalModule.Instance.mPlatDataManager.sessionUrl, UCGameSdk.GetSid());
         Debuger.Log("SessionCheck msg = " + msg);
-        using WWW assert = new WWW(msg);
-        yield return assert;
-        if (!string.IsNullOrEmpty(assert.error))
+        using WWW www = new WWW(msg);
+        yield return www;
+        if (!string.IsNullOrEmpty(www.error))
         {
-            Debug.LogError("SessionCheckEnuma string.IsNullOrEmpty(assert.error) err = " + assert.error);
+            Debug.LogError("SessionCheckEnuma string.IsNullOrEmpty(www.error) err = " + www.error);
             yield break;
         }
-        string backMsg = assert.text;
+        string backMsg = www.text;
         Debuger.Log("SessionCheckEnuma = " + backMsg);
         // The reply is '|'-separated. Field 0 must be the text "0" for success and field 1 is the
         // uid. Any other first field ends the check silently.
@@ -391,26 +391,26 @@ public class DownLoadDataManger : MonoBehaviour
         string text = string.Empty;
         string tabelName = "TableCombineBook";
 
-        // This buffer is replaced by assert.bytes when a download succeeds. It is never read on
+        // This buffer is replaced by www.bytes when a download succeeds. It is never read on
         // the cache path.
-        byte[] BY = new byte[1024 * 1024];
+        byte[] bytes = new byte[1024 * 1024];
         if (NeedReDownload)
         {
-            // The field assert is reused so UpdateProcess can read the progress of this request.
-            assert = new WWW(path + tabelName + ".txt");
+            // The field www is reused so UpdateProcess can read the progress of this request.
+            www = new WWW(path + tabelName + ".txt");
             StartCoroutine(UpdateProcess());
-            yield return assert;
-            if (string.IsNullOrEmpty(assert.error))
+            yield return www;
+            if (string.IsNullOrEmpty(www.error))
             {
-                textSize += assert.bytesDownloaded;
-                BY = assert.bytes;
+                textSize += www.bytesDownloaded;
+                bytes = www.bytes;
                 // The download is a compressed byte stream and is decoded as UTF-8 only after
                 // ZipHelper decompresses it.
-                text = System.Text.Encoding.UTF8.GetString(ZipHelper.DeCompress(BY));
+                text = System.Text.Encoding.UTF8.GetString(ZipHelper.DeCompress(bytes));
             }
             else
             {
-                Debuger.LogError("Load " + tabelName + "error" + assert.error);
+                Debuger.LogError("Load " + tabelName + "error" + www.error);
                 ShowLoadDataError();
                 yield break;
             }
@@ -508,15 +508,15 @@ public class DownLoadDataManger : MonoBehaviour
 
     /// <summary>
     /// Polls the download once per frame by restarting itself, and stops once progress reaches 1 or
-    /// assert is null.
+    /// www is null.
     /// </summary>
     IEnumerator UpdateProcess()
     {
-        if (assert != null && assert.progress < 1.0f)
+        if (www != null && www.progress < 1.0f)
         {
             // The download fills only the first half of the bar. For example, progress 0.6 shows
             // as 0.3.
-            LoadingManger.Instance.UpdateBar(assert.progress * 0.5f);
+            LoadingManger.Instance.UpdateBar(www.progress * 0.5f);
             yield return null;
             StartCoroutine(UpdateProcess());
         }

@@ -50,7 +50,7 @@ public class AdvanceManager : MonoBehaviour
 		}
 		PlotManager.Instance.titleLabel.text = advanceShowData.mActivityPro.tName;
 		// Grid lays out the shown buttons on its next update.
-		grid.GetComponent<UIGrid>().repositionNow = true;
+		grid.repositionNow = true;
 	}
 
 	void HideSelf()

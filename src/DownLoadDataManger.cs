@@ -882,8 +882,7 @@ public class DownLoadDataManger : MonoBehaviour
     public void LoadErrcodeLocal()
     {
         TextAsset txt = Resources.Load("Table/ErrCodePro") as TextAsset;
-        string str = txt.text;
-        LoadErrCodePro(str);
+        LoadErrCodePro(txt.text);
         txt = Resources.Load("Table/LoadingShowHeroPro") as TextAsset;
         LoadLoadingShowHeroPro(txt.text);
         txt = Resources.Load("Table/LoadingShowTipsPro") as TextAsset;
@@ -1184,8 +1183,8 @@ public class DownLoadDataManger : MonoBehaviour
         {
             case ActivityTypeEnum.ACTIVITY_TYPE_ADVANCE:
                 {
-                    pro = new ActivityChildAdvancePro();
-                    ActivityChildAdvancePro advancePro = pro as ActivityChildAdvancePro;
+                    ActivityChildAdvancePro advancePro = new ActivityChildAdvancePro();
+                    pro = advancePro;
                     if (mActivityAdvanceProList.ContainsKey(activityId))
                     {
                         advancePro.mAdvancePro = mActivityAdvanceProList[activityId];

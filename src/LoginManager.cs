@@ -44,7 +44,7 @@ public class LoginManager : MonoBehaviour
 
 		if(!GlobalModule.Instance.mPlatDataManager.IsNoPlat())
 		{
-			Account.gameObject.SetActive(false);
+			Account.SetActive(false);
 		}
 
 		if(PlayerPrefs.HasKey("Account"))

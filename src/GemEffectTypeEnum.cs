@@ -12,9 +12,6 @@ public enum GemEffectTypeEnum
 	GEM_EFFECT_ADD_BLOCKRATE= 6,
 	GEM_EFFECT_ADD_LEADER= 7,
 	GEM_EFFECT_ADD_MINHURT= 8,
-	/// <summary>
-	/// The EFFCET spelling is part of the name, so callers must match it.
-	/// </summary>
 	GEM_EFFCET_SUCK_BLOOD	= 9,		// 吸血效果
 	GEM_EFFECT_ADD_ATKSORT	= 10,		// 出手顺序
 	GEM_EFFECT_ADD_SKILLCRITRATE	= 11,		// 必杀技暴击概率

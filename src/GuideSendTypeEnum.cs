@@ -1,6 +1,3 @@
-/// <summary>
-/// GIODE is spelled this way, so callers must match it.
-/// </summary>
 public enum GuideSendTypeEnum
 {
 	GUIDE_SEND_TYPE_LOBBY = 1,

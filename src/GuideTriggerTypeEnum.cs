@@ -1,6 +1,3 @@
-/// <summary>
-/// The last member has no trailing comma, so add one when you append.
-/// </summary>
 public enum  GuideTriggerTypeEnum
 {
 	GUIDE_TRIGGER_TYPE_GATE = 1,
